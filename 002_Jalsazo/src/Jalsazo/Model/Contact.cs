@@ -902,16 +902,16 @@ namespace Jalsazo.Model
                     hash = hash * 59 + this.OtherInfo.GetHashCode();
                     if (this.Id != null)
                     hash = hash * 59 + this.Id.GetHashCode();
-                    // For the four lists, this uses the hash that List<T> itself returns, which
-                    // does not look at the elements.
+                    // The four lists hash element by element, as Equals compares them, so equal
+                    // contacts hash the same.
                     if (this.VehicleTrack != null)
-                    hash = hash * 59 + this.VehicleTrack.GetHashCode();
+                    hash = hash * 59 + this.VehicleTrack.Aggregate(41, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     if (this.OperatorTrack != null)
-                    hash = hash * 59 + this.OperatorTrack.GetHashCode();
+                    hash = hash * 59 + this.OperatorTrack.Aggregate(41, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     if (this.Homepoints != null)
-                    hash = hash * 59 + this.Homepoints.GetHashCode();
+                    hash = hash * 59 + this.Homepoints.Aggregate(41, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     if (this.Events != null)
-                    hash = hash * 59 + this.Events.GetHashCode();
+                    hash = hash * 59 + this.Events.Aggregate(41, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     if (this.VehicleId != null)
                     hash = hash * 59 + this.VehicleId.GetHashCode();
                     if (this.VehicleFirstTs != null)
