@@ -60,6 +60,7 @@ namespace Tests
 
             Assert.NotEqual(contact, other);
             Assert.Equal(Build(), contact);
+            Assert.Equal(Build().GetHashCode(), contact.GetHashCode());
         }
 
         [Fact]
